@@ -1,0 +1,13 @@
+namespace Plus.Database.Interfaces
+{
+    using System;
+
+    internal interface IQueryAdapter : IDisposable
+    {
+        void SetQuery(string Query);
+
+        void AddParameter(string Name, object Value);
+
+        void RunQuery();
+    }
+}

@@ -1,0 +1,6 @@
+namespace Plus.HabboHotel.Rooms
+{
+    internal class Room
+    {
+    }
+}
