@@ -39,7 +39,7 @@ namespace Plus.HabboHotel.Rooms.Chat.Commands.Moderator
             // Title and description must both be present and non-empty, so the empty fallbacks
             // above never reach the database. Only one parameter each is stored; any further
             // parameters are ignored.
-            if (Params.Length >= 4 && Params[2].Length >= 1 && !(Params[3].Length < 1))
+            if (Params.Length >= 4 && Params[2].Length >= 1 && Params[3].Length >= 1)
             {
                 using (IQueryAdapter dbClient = PlusEnvironment.GetDatabaseManager().GetQueryReactor())
                 {
